@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace Tetris.EventFX
+{
+	public partial class Combo : UserControl
+	{
+		public Combo()
+		{
+			// Required to initialize variables
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace Tetris.EventFX {
+	public partial class Combo_eventFX : UserControl {
+		public Combo_eventFX() {
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace Tetris.Mino
+{
+	public partial class Ghost_Orange : UserControl
+	{
+		public Ghost_Orange()
+		{
+			InitializeComponent();
+		}
+	}
+}

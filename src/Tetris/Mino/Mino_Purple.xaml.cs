@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace Tetris.Mino
+{
+	public partial class Mino_Purple : UserControl
+	{
+		public Mino_Purple()
+		{
+			// Required to initialize variables
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.IO.IsolatedStorage;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace brimetec
+{
+    public class FileIO
+    {
+        // Public interface area ==============================================================
+        public FileIO()
+        {
+        }
+
+        // Initialization process --------------------------------------------------------------
+        public static void Initialize()
+        {
+        }
+
+        // File IO -----------------------------------------------------------------------------
+        public static string WriteTextFile(string strFilePath, string strFileName, string strText)
+        {
+            IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication();
+            try
+            {
+                IsolatedStorageFileStream fs = new IsolatedStorageFileStream(strFileName, FileMode.Create, store);
+                StreamWriter fd = new StreamWriter(fs);
+                fd.Write(strText);
+                fd.Flush();
+                fd.Close();
+            }
+            catch (Exception)
+            {
+                return "";
+            }
+
+            return store.ToString();
+        }
+        public static string ReadTextFile(string strFilePath, string strFileName)
+        {
+            string strFile="";
+            try
+            {
+                StreamReader sr = new StreamReader(strFilePath + strFileName);
+                strFile = sr.ReadToEnd();
+                sr.Close();
+            }
+            catch (Exception)
+            {
+                return strFile;
+            }
+
+            return strFile;
+        }
+    }
+}
