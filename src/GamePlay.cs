@@ -618,8 +618,13 @@ public partial class garlic
                 return true;
             }
 
-            while (m_replayDataManage.IsOutFrame() == false && m_replayDataManage.IsPlay())
+            // Run と同じく、経過時間の分だけフレームを進める
+            int REQ_SEC_PER_LOOP = 15;
+            remainLoopTime_ += timespan;
+
+            while (remainLoopTime_ >= REQ_SEC_PER_LOOP && m_replayDataManage.IsOutFrame() == false && m_replayDataManage.IsPlay())
             {
+                remainLoopTime_ -= REQ_SEC_PER_LOOP;
                 if (IsPauseGame()) break;
                 
 
@@ -866,6 +871,13 @@ public partial class garlic
                 }
 
                 m_replayDataManage.CallFrameCount();
+
+                // ゲームオーバーになったフレームまでで記録を閉じる
+                if (IsGameOver() && IsRecording())
+                {
+                    m_replayDataManage.OutFrame();
+                    m_replayDataManage.ModeIdle();
+                }
             }
 
         }

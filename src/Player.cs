@@ -571,7 +571,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
                 switch (tetriminos.type_)
                 {
                     // O
-                    case (int)TetriMinoType.TetriMinoType_O:
+                    case TetriminoType_O:
                         if (bCW)
                         {
 
@@ -615,7 +615,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
                         break;
 
                     // I
-                    case (int)TetriMinoType.TetriMinoType_I:
+                    case TetriminoType_I:
                         nDeltaX = mark2[face, i, 0] - mark2[newface, i, 0];
                         nDeltaY = mark2[face, i, 1] - mark2[newface, i, 1];
                         if (gamePlay_.GetPlayfield().TestTetrimino(pos.x + nDeltaX, pos.y + nDeltaY, tetriminos.tetriMinos_[newface]))

@@ -10,9 +10,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using garlic;
+using static garlic;
 
-class PlayfieldRenderer {
+class PlayfieldRenderer : TetrisView {
     public const int ViewWidth = 10;
 
     public const int ViewHeight = 20;

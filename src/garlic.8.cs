@@ -1,12 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
-using System.Windows.Media.Effects;
-using System.Windows.Resources;
-using System.Windows.Browser;
 using System.Threading;
 using System.Collections.Generic;
 

@@ -4,8 +4,6 @@ public partial class garlic
 {
 	public partial class SpinRankCompare
 	{
-		protected List<SpinRankCompData>[] m_listCompareData_TypeI;
-		protected List<SpinRankCompData>[] m_listCompareData_TypeO;
 
 		//***************************************************************************
 		// 内部リスト初期化

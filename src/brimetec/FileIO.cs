@@ -1,10 +1,6 @@
 using System;
 using System.IO;
 using System.IO.IsolatedStorage;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 
 namespace brimetec
 {

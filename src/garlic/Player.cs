@@ -1,4 +1,4 @@
-namespace garlic
+public partial class garlic
 {
 	public partial class Player
 	{

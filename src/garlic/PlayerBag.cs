@@ -1,6 +1,7 @@
-namespace garlic
+using System.Collections.Generic;
+
+public partial class garlic
 {
-	using System.Collections.Generic;
 	public class PlayerBag
 	{
 		public Player player_;

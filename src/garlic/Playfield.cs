@@ -1,8 +1,8 @@
-namespace garlic
-{
-	using System;
-	using System.Collections.Generic;
+using System;
+using System.Collections.Generic;
 
+public partial class garlic
+{
 	public partial class Playfield
 	{
 		private class AnimatingLine

@@ -9,6 +9,7 @@ namespace Tetris.Button
     {
         public Start()
         {
+            InitializeComponent();
         }
     }
 }

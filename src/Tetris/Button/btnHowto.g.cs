@@ -12,6 +12,12 @@ namespace Tetris.Button {
         private bool _contentLoaded;
         
         public Howto(System.Windows.Controls.Panel owner) {
+            this.InitializeComponent();
+            this.btn_howto.Click += (s, e) => {
+                brimetec.App.ShowHowTo();
+                owner.Children.Add(new brimetec.Howto(owner));
+            };
+            owner.Children.Add(this);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace Tetris.Mino {
+    public partial class Ghost_Red : UserControl {
+        #region Constructor
+        public Ghost_Red() {
+            InitializeComponent();
+        }
+        #endregion
+    }
+}
