@@ -40,4 +40,87 @@ public class GameTests
         t.Frames(1);
         Assert.Equal(dealt[1], t.Player.GetCurrentPieceType());
     }
+
+    [Fact]
+    public void MovesRepeatAfterTheirDelayAndWallsFail()
+    {
+        TestGame t = new TestGame().Start(7);
+        int x = t.Player.curPiece_.x_;
+        t.Press(ControllerFlag_RIGHT);
+        Assert.Equal(x + 1, t.Player.curPiece_.x_);
+        Assert.Equal(1, t.Count("PieceMoveRight"));
+
+        // held: one move, then repeats after MoveDelay (200) every MoveInterval (100)
+        t.Frames(13, ControllerFlag_LEFT);
+        Assert.Equal(1, t.Count("PieceMoveLeft"));
+        t.Frames(2, ControllerFlag_LEFT);
+        Assert.Equal(2, t.Count("PieceMoveLeft"));
+        t.Frames(6, ControllerFlag_LEFT);
+        Assert.Equal(3, t.Count("PieceMoveLeft"));
+        t.Frames(40, ControllerFlag_LEFT);
+        Assert.Equal(0, t.Player.curPiece_.x_ + t.Player.curPiece_.GetTetriMino().xMin_);
+        Assert.True(t.Count("PieceMoveFail") > 0);
+    }
+
+    [Fact]
+    public void RotatesBothWays()
+    {
+        TestGame t = new TestGame().Start(7);
+        t.Press(ControllerFlag_CW);
+        Assert.Equal(1, t.Player.curPiece_.face_);
+        t.Press(ControllerFlag_CCW);
+        t.Press(ControllerFlag_CCW);
+        Assert.Equal(3, t.Player.curPiece_.face_);
+        Assert.Equal(new[] { 1, 2 }, new[] { t.Count("PieceRotateCW"), t.Count("PieceRotateCCW") });
+    }
+
+    [Fact]
+    public void RotationKicksOffWallsAndFloorWithEachPiecesTable()
+    {
+        TestGame t = new TestGame().Start(7);
+        Piece piece = t.Player.curPiece_;
+
+        // T against the left wall: the second JLSTZ test moves it right
+        t.Place(TetriminoType_T, 1, -1, 30);
+        t.Player.OnKeyCW(1);
+        Assert.Equal(new[] { 2, 0, 30, 2 }, new[] { piece.face_, piece.x_, piece.y_, t.Player.lastRotateLevel_ });
+
+        // I against the right wall: its own table moves it left
+        t.Place(TetriminoType_I, 1, 7, 30);
+        t.Player.OnKeyCW(1);
+        Assert.Equal(new[] { 2, 6, 30, 2 }, new[] { piece.face_, piece.x_, piece.y_, t.Player.lastRotateLevel_ });
+
+        // I lying on the floor: only the fifth test, two rows up, fits
+        t.Place(TetriminoType_I, 0, 3, 38);
+        t.Player.OnKeyCW(1);
+        Assert.Equal(new[] { 1, 4, 36, 5 }, new[] { piece.face_, piece.x_, piece.y_, t.Player.lastRotateLevel_ });
+
+        // nothing fits: the rotation fails and the piece stays
+        t.Place(TetriminoType_T, 0, 3, 30);
+        for (int y = 0; y < 40; y++)
+            for (int x = 0; x < 10; x++)
+                if (!(y == 30 && x == 4) && !(y == 31 && x >= 3 && x <= 5))
+                    t.Field.SetMino(x, y, new Mino(MinoColor_Garbage, 0));
+        t.Player.OnKeyCCW(1);
+        Assert.Equal(new[] { 0, 3, 30 }, new[] { piece.face_, piece.x_, piece.y_ });
+        Assert.Equal(1, t.Count("PieceRotateFail"));
+    }
+
+    [Fact]
+    public void OSpinsInPlaceInTheOpenAndMovesWhereItsChecksPass()
+    {
+        TestGame t = new TestGame().Start(7);
+        Piece piece = t.Player.curPiece_;
+        t.Place(TetriminoType_O, 0, 3, 30);
+        t.Player.OnKeyCW(1);
+        Assert.Equal(new[] { 1, 3, 30 }, new[] { piece.face_, piece.x_, piece.y_ });
+
+        // a block beside it: clockwise moves it right, counter-clockwise down and left under it
+        t.Row(31, "...X......");
+        t.Player.OnKeyCW(1);
+        Assert.Equal(new[] { 2, 4, 30 }, new[] { piece.face_, piece.x_, piece.y_ });
+        t.Place(TetriminoType_O, 0, 3, 30);
+        t.Player.OnKeyCCW(1);
+        Assert.Equal(new[] { 3, 2, 31 }, new[] { piece.face_, piece.x_, piece.y_ });
+    }
 }

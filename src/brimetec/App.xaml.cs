@@ -19,7 +19,7 @@ namespace brimetec {
 		void Application_Startup(object sender, StartupEventArgs e) {
 			// A Canvas, since Intro adds the Page to RootVisual as a Panel.
 			Canvas root = new Canvas();
-			this.RootVisual = root;
+			Application.Current.RootVisual = root;
 			Asset.SoundMgr.Initialize(root);
 			s_paramater.InitializeParamater(GetInitParam(e, "UID"), GetInitParam(e, "GCode"));
 			root.Children.Add(new Intro());
