@@ -123,4 +123,64 @@ public class GameTests
         t.Player.OnKeyCCW(1);
         Assert.Equal(new[] { 3, 2, 31 }, new[] { piece.face_, piece.x_, piece.y_ });
     }
+
+    [Fact]
+    public void SoftDropMovesARowAndHardDropEndsAtTheGhost()
+    {
+        TestGame t = new TestGame().Start(7);
+        int y = t.Player.curPiece_.y_, ghostY = t.Player.curPiece_.yGhost_;
+        t.Press(ControllerFlag_SOFT);
+        Assert.Equal(y + 1, t.Player.curPiece_.y_);
+        Assert.Equal(1, t.Count("PieceSoft"));
+        Assert.Equal(1, t.Stats.thisPieceSoftDropCnt_);
+
+        t.Frames(1, ControllerFlag_HARD);
+        Assert.Equal(new[] { "PieceHard", "EndPiece", "NewPiece" }, t.Events.Skip(t.Events.Count - 3));
+        Assert.Equal(ghostY, t.EndedY);
+        Assert.Equal(2 * (ghostY - y - 1), t.Stats.thisHardDropScore_);
+    }
+
+    [Fact]
+    public void HoldSwapsOncePerPiece()
+    {
+        TestGame t = new TestGame().Start(7);
+        int first = t.Player.GetCurrentPieceType(), next = t.Player.GetTetriminoInBag(0);
+        t.Press(ControllerFlag_HOLD);
+        Assert.Equal(new[] { first, next }, new[] { t.Player.GetTetriminoInHold(), t.Player.GetCurrentPieceType() });
+        t.Press(ControllerFlag_HOLD);
+        Assert.Equal(1, t.Count("PieceHoldFail"));
+        Assert.Equal(next, t.Player.GetCurrentPieceType());
+
+        t.Press(ControllerFlag_HARD);
+        int third = t.Player.GetCurrentPieceType();
+        t.Press(ControllerFlag_HOLD);
+        Assert.Equal(new[] { third, first }, new[] { t.Player.GetTetriminoInHold(), t.Player.GetCurrentPieceType() });
+        Assert.Equal(2, t.Count("PieceHold"));
+    }
+
+    [Fact]
+    public void FullRowIsAnimatedThenClearedAndRowsAboveFall()
+    {
+        TestGame t = new TestGame();
+        t.Game.GetPlayerSetting().BagElements = new[] { 1, 1, 1, 1, 1, 1, 1 };
+        t.Start(7);
+        t.Row(39, "XXXXXX....");
+        t.Row(38, "X.........");
+        for (int i = 0; i < 3; i++) t.Press(ControllerFlag_RIGHT);
+        t.Frames(1, ControllerFlag_HARD);
+        Assert.Equal(1, t.Count("AnimateLine"));
+        Assert.True(t.Field.IsBusy());
+        Assert.False(t.Field.GetGrid(9, 39).empty_);
+
+        t.Frames(12);
+        Assert.Equal(0, t.Count("ClearLine 39"));
+        t.Frames(1);
+        Assert.Equal(1, t.Count("ClearLine 39"));
+        t.Frames(5);
+        Assert.Equal(1, t.Count("RemoveLine 39"));
+        Assert.False(t.Field.IsBusy());
+        Assert.False(t.Field.GetGrid(0, 39).empty_);
+        Assert.True(t.Field.GetGrid(1, 39).empty_ && t.Field.GetGrid(0, 38).empty_);
+        Assert.Equal(1, t.Stats.totalFilledLines_);
+    }
 }
