@@ -938,7 +938,7 @@ public partial class garlic
             for (int i = 0; i < attackEntries_.Count; i++)
             {
                 int paddingLine = (attackEntries_[i].cnt_ + leftCnt) / GetPlayfield().GetWidth();
-                leftCnt += attackEntries_[i].cnt_ % GetPlayfield().GetWidth();
+                leftCnt = (attackEntries_[i].cnt_ + leftCnt) % GetPlayfield().GetWidth();
 
                 if (paddingLine > 0)
                 {

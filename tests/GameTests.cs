@@ -183,4 +183,48 @@ public class GameTests
         Assert.True(t.Field.GetGrid(1, 39).empty_ && t.Field.GetGrid(0, 38).empty_);
         Assert.Equal(1, t.Stats.totalFilledLines_);
     }
+
+    [Fact]
+    public void ReceivedAttackIsOffsetThenInsertedAsLinesWithAHole()
+    {
+        TestGame t = new TestGame().Start(7);
+        t.Game.OnRecvAttack(1, 15, 1 << 4);
+        t.Game.OnRecvAttack(1, 15, 1 << 4);
+        Assert.Equal(0, t.Game.ReduceAttack(5));
+        Assert.Equal(25, t.Game.GetTotalAttackCnt());
+        Assert.Equal(5, t.Game.ReduceAttack(30));
+        Assert.Equal(0, t.Game.GetTotalAttackCnt());
+
+        // queued before the next piece: whole lines of garbage with the pattern's hole, the rest waits
+        t.Game.OnRecvAttack(1, 15, 1 << 4);
+        t.Game.OnRecvAttack(1, 15, 1 << 4);
+        t.Place(TetriminoType_O, 0, 0, 30);
+        t.Press(ControllerFlag_HARD);
+        Assert.Equal(new[] { "OnRecvGarbage 1", "OnRecvGarbage 2" }, t.Events.Where(e => e.StartsWith("OnRecvGarbage")));
+        for (int y = 37; y < 40; y++)
+            for (int x = 0; x < 10; x++)
+                Assert.Equal(x == 4, t.Field.GetGrid(x, y).empty_);
+        Assert.False(t.Field.GetGrid(1, 36).empty_);
+        Assert.Equal(0, t.Game.GetTotalAttackCnt());
+    }
+
+    [Fact]
+    public void BlockOutAndLockOutEndTheGame()
+    {
+        TestGame t = new TestGame().Start(7);
+        t.Row(19, "...XXX....");
+        t.Place(TetriminoType_O, 0, 6, 30);
+        t.Press(ControllerFlag_HARD);
+        Assert.True(t.Game.IsGameOver());
+        Assert.Equal(3, t.Game.GetGameOverType());
+        Assert.False(t.Player.HasPiece());
+
+        t = new TestGame().Start(7);
+        for (int y = 20; y < 40; y++) t.Row(y, "...XXXX...");
+        t.Frames(1, ControllerFlag_HARD);
+        Assert.Equal(2, t.Game.GetGameOverType());
+        int events = t.Events.Count;
+        t.Frames(200, ControllerFlag_LEFT);
+        Assert.Equal(events, t.Events.Count);
+    }
 }
