@@ -533,10 +533,6 @@ public partial class garlic
                             m_lLastLockDown = m_replayDataManage.GetFrame();
                             return (iGetindex);
                         }
-                        else
-                        {
-                            return (-1);
-                        }
                     }
 
                 }
@@ -569,7 +565,7 @@ public partial class garlic
                         if (m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFrame() == m_replayDataManage.GetFrame())
                         {
                             player_.OnFallDown(m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFallCount(), m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFallFlag());
-                            m_lLastLockDown = m_replayDataManage.GetFrame();
+                            m_lLastFallDown = m_replayDataManage.GetFrame();
                             return (true);
                         }
                     }
@@ -701,7 +697,7 @@ public partial class garlic
                 GetPlayfield().Run((int)iEffectTime);
 
                 // 여기서 다음 Mino 를 생성한다.
-                if (!isHolding && !player_.HasPiece())
+                if (!isHolding && !player_.HasPiece() && !GetPlayfield().IsBusy())
                 {
 
                     int iMinoType = GetMinoType();

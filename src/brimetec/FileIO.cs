@@ -40,7 +40,8 @@ namespace brimetec
             string strFile="";
             try
             {
-                StreamReader sr = new StreamReader(strFilePath + strFileName);
+                IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication();
+                StreamReader sr = new StreamReader(new IsolatedStorageFileStream(strFileName, FileMode.Open, store));
                 strFile = sr.ReadToEnd();
                 sr.Close();
             }
