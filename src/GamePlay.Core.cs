@@ -273,11 +273,6 @@ public partial class garlic
             return GetPieceData(iPieceNumber).GetScore_Finish();
         }
 
-        public TechType GetPieceFinishTechType(int iPieceNumber)
-        {
-            return GetPieceData(iPieceNumber).GetFinishTechType();
-        }
-
         public void SetBaseScore(int iBaseScore)
         {
             m_iBaseScore = iBaseScore;

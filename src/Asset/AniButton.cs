@@ -55,18 +55,14 @@ namespace Asset {
 
         /// <summary>
         /// overSound plays when the mouse enters the owner and clickSound when the left button is
-        /// pressed on it; a null or empty name plays nothing.
+        /// pressed on it.
         /// </summary>
         public void InitializeSound(string overSound, string clickSound) {
             this.owner.MouseEnter += (object s, System.Windows.Input.MouseEventArgs e) => {
-                if (!String.IsNullOrEmpty(overSound)) {
-                    SoundMgr.Play(overSound);
-                }
+                SoundMgr.Play(overSound);
             };
             this.owner.MouseLeftButtonDown += (object s, System.Windows.Input.MouseButtonEventArgs e) => {
-                if (!String.IsNullOrEmpty(clickSound)) {
-                    SoundMgr.Play(clickSound);
-                }
+                SoundMgr.Play(clickSound);
             };
         }
     }
