@@ -21,14 +21,15 @@ public class ReplayTests
         t.Game.GetPlayerSetting().BagElements = new[] { 1, 1, 1, 1, 1, 1, 1 };
         t.Start(11);
         // four I pieces fill the bottom row: turned both ways, moved, held, soft dropped,
-        // hard dropped and left to gravity
+        // hard dropped, or soft dropped to the floor and locked by the lock delay
         Move(t, ControllerFlag_CCW, 2);
         Move(t, ControllerFlag_LEFT, 3);
         Move(t, ControllerFlag_SOFT, 3);
         t.Press(ControllerFlag_HARD);
         t.Press(ControllerFlag_HOLD);
         Move(t, ControllerFlag_RIGHT, 1);
-        while (t.Stats.blockCnt_ == 1) t.Frames(10);
+        t.Frames(40, ControllerFlag_SOFT);
+        while (t.Stats.blockCnt_ == 1) t.Frames(1);
         Move(t, ControllerFlag_CW, 1);
         Move(t, ControllerFlag_RIGHT, 3);
         t.Press(ControllerFlag_HARD);
