@@ -243,7 +243,7 @@ public partial class garlic
                 case LEVEL_EXPERT:
                 case LEVEL_VETERAN:
                 case LEVEL_CHAOS:
-                    iIsRankRet += 2;
+                    if (iIsRankRet >= 0){ iIsRankRet += 2; }
                     break;
             }
 

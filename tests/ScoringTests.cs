@@ -95,5 +95,9 @@ public class ScoringTests
         t.Player.OnKeyHard(1);
         Assert.True(t.Stats.lastSpin_);
         Assert.Equal(new[] { 2, Setting.ScoreSpin2 }, new[] { t.Stats.lastFilledLines_, t.Stats.thisTSpinScore_ });
+
+        // a placement that no table ranks is no spin, whatever kick test got it there
+        t.Field.Clear();
+        Assert.Equal(SpinRank.Rank_None, new SpinRankCompare().GetSpinRank(TetriminoType_L, 3, 0, 4, 37, t.Field));
     }
 }
