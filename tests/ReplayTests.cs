@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 using static garlic;
@@ -59,5 +60,32 @@ public class ReplayTests
         Assert.True(replay.Game.RunforReplay(100));
         replay.Game.controller_.SetButtonFlags(ControllerFlag_HOLD);
         Assert.False(replay.Game.RunforReplay(15));
+    }
+
+    [Fact]
+    public void KeptFieldAndFramesInARangeAreReadBack()
+    {
+        TestGame t = new TestGame().Start(5);
+        t.Row(39, "XX.XXXXXXX");
+        brimetec.ReplayDataManage record = new brimetec.ReplayDataManage();
+        record.ResetAllData(brimetec.ReplayDataManage.ReplayManagerMode.Mode_Record);
+        record.AddNewPiece(TetriminoType_T);
+        record.CallFrameCount();
+        record.AddPlayFieldData(t.Field);
+        record.CallFrameCount();
+        record.AddCommand(brimetec.ReplayDataManage.ReplayData.CommandType.Command_Hold);
+        string text = record.ToText();
+
+        brimetec.ReplayDataManage play = new brimetec.ReplayDataManage();
+        Assert.True(play.FromText(text));
+        Assert.Equal(text, play.ToText());
+
+        // every frame recorded after the start frame, up to the current one
+        play.PlayMode();
+        play.CallFrameCount();
+        play.CallFrameCount();
+        List<int> indexes = new List<int>();
+        play.GetReplayIndexListArea(0, ref indexes);
+        Assert.Equal(new[] { 0, 1 }, indexes);
     }
 }

@@ -139,8 +139,8 @@ namespace brimetec
 					m_bufColor = new int[200];
 					m_bUseField = true;
 
-					data = data.Substring(iInStart, iInEnd - iInStart);
-					string[] pieceList = strData.Split(',');
+					data = data.Substring(iInStart + 1, iInEnd - iInStart - 1);
+					string[] pieceList = data.Split(',');
 					if (true)
 					{
 						int i = 0;
@@ -607,7 +607,7 @@ namespace brimetec
 						}
 						case 3:
 						{
-							m_FieldBlock.FromText(str);
+							m_FieldBlock.FromText(data);
 							break;
 						}
 					}
@@ -935,11 +935,11 @@ namespace brimetec
 
 
 			iStart = strData.IndexOf(ReplayData_Start);
-			iStart += ReplayData_Start.Length;
 			if (iStart < 0)
 			{
 				return false;
 			}
+			iStart += ReplayData_Start.Length;
 			iEnd = strData.IndexOf(ReplayData_End);
 			if (iEnd < 0)
 			{
@@ -954,7 +954,7 @@ namespace brimetec
 
 			foreach(string str in mainDataList)
 			{
-				if (str.Length >= 1)
+				if (str.Trim().Length >= 1)
 				{
 					int data = int.Parse(str);
 					m_listMinoData.Add(data);
@@ -1262,7 +1262,6 @@ namespace brimetec
 					{
 						listTargetIndex.Add(m_listFrameIndex[i].GetIndex() + j);
 					}
-					return;
 				}
 			}
 		}
