@@ -205,7 +205,7 @@ public partial class garlic
             {
                 TetriMino minos = tetriMinos_[face];
                 minos.xMin_ = pos[face, 0, 0];
-                minos.xMax_ = pos[face, 0, 1];
+                minos.xMax_ = pos[face, 0, 0];
 
                 for (int m = 0; m < 4; ++m)
                 {
@@ -1332,7 +1332,7 @@ public partial class garlic
                     Grid grids1 = GetGrid(x, y);
                     if (grids2 == null)
                     {
-                        grids1.empty_ = false;
+                        grids1.empty_ = true;
                     }
                     else
                     {

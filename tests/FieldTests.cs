@@ -67,6 +67,10 @@ public class FieldTests
         Playfield other = Field("XXXX......").Field;
         f.SwitchField(other);
         Assert.Equal(new[] { "XXXX......", ".........." }, new[] { Row(f, 39), Row(other, 39) });
+
+        f = Field("X........X").Field;
+        f.ShiftToRight(2);
+        Assert.Equal("..X.......", Row(f, 39));
     }
 
     [Fact]
