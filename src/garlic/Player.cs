@@ -164,7 +164,7 @@ public partial class garlic
 					case 6:
 						if (filledLine == 0)
 						{
-							tspinStyleAttack += gamePlay_.GetPlayerSetting().AttackTSpin0;
+							tspinStyleAttack += gamePlay_.GetPlayerSetting().AttackSpin0;
 						}
 						else if (filledLine == 1)
 						{
