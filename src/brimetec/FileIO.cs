@@ -22,15 +22,21 @@ namespace brimetec
             IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication();
             try
             {
-                IsolatedStorageFileStream fs = new IsolatedStorageFileStream(strFileName, FileMode.Create, store);
-                StreamWriter fd = new StreamWriter(fs);
-                fd.Write(strText);
-                fd.Flush();
-                fd.Close();
+                using (IsolatedStorageFileStream fs = new IsolatedStorageFileStream(strFileName, FileMode.Create, store))
+                using (StreamWriter fd = new StreamWriter(fs))
+                {
+                    fd.Write(strText);
+                    fd.Flush();
+                    fd.Close();
+                }
             }
             catch (Exception)
             {
                 return "";
+            }
+            finally
+            {
+                store.Dispose();
             }
 
             return store.ToString();
@@ -40,10 +46,12 @@ namespace brimetec
             string strFile="";
             try
             {
-                IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication();
-                StreamReader sr = new StreamReader(new IsolatedStorageFileStream(strFileName, FileMode.Open, store));
-                strFile = sr.ReadToEnd();
-                sr.Close();
+                using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication())
+                using (StreamReader sr = new StreamReader(new IsolatedStorageFileStream(strFileName, FileMode.Open, store)))
+                {
+                    strFile = sr.ReadToEnd();
+                    sr.Close();
+                }
             }
             catch (Exception)
             {
