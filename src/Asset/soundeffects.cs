@@ -66,21 +66,23 @@ namespace Asset {
 		static void PlayEffect() {
 			lock (PendingEffects) {
 				if (PendingEffects.Count == 0) return;
-				var effect = PendingEffects.Dequeue();
-				if (DownloadedEffects.ContainsKey(effect.MediaName)) {
-					var source = DownloadedEffects[effect.MediaName];
-					if (source == null) return;
-					MediaElement targetElement = null;
-					switch (effect.Target) {
-						case TargetType.BackgroundMusic: targetElement = BackgroundLoop; break;
-						case TargetType.SoundEffect: targetElement = GetUnusedEffectGenerator(); break;
+				for (int count = PendingEffects.Count; count > 0; count--) {
+					var effect = PendingEffects.Dequeue();
+					if (DownloadedEffects.ContainsKey(effect.MediaName)) {
+						var source = DownloadedEffects[effect.MediaName];
+						if (source == null) continue;
+						MediaElement targetElement = null;
+						switch (effect.Target) {
+							case TargetType.BackgroundMusic: targetElement = BackgroundLoop; break;
+							case TargetType.SoundEffect: targetElement = GetUnusedEffectGenerator(); break;
+						}
+						if (effect.StartedCallback != null) PendingStartupCallbacks.Add(targetElement, effect.StartedCallback);
+						if (effect.CompletedCallback != null) PendingCompletionCallbacks.Add(targetElement, effect.CompletedCallback);
+						targetElement.SetSource(DownloadedEffects[effect.MediaName]);
 					}
-					if (effect.StartedCallback != null) PendingStartupCallbacks.Add(targetElement, effect.StartedCallback);
-					if (effect.CompletedCallback != null) PendingCompletionCallbacks.Add(targetElement, effect.CompletedCallback);
-					targetElement.SetSource(DownloadedEffects[effect.MediaName]);
-				}
-				else {
-					PendingEffects.Enqueue(effect);
+					else {
+						PendingEffects.Enqueue(effect);
+					}
 				}
 			}
 		}

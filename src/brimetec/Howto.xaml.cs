@@ -19,11 +19,11 @@ namespace brimetec
             close.MouseLeftButtonUp += delegate(object s, MouseButtonEventArgs e)
             {
                 howto_e.Begin();
-                howto_e.Completed += (s1, e1) =>
-                {
-                    App.HideHowTo();
-                    owner.Children.Remove(this);
-                };
+            };
+            howto_e.Completed += (s1, e1) =>
+            {
+                App.HideHowTo();
+                owner.Children.Remove(this);
             };
             LayoutRoot.Children.Add(close);
 
