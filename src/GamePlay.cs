@@ -694,7 +694,7 @@ public partial class garlic
                     }
                 }
 
-                GetPlayfield().Run((int)iEffectTime);
+                GetPlayfield().Run(iEffectTime);
 
                 // 여기서 다음 Mino 를 생성한다.
                 if (!isHolding && !player_.HasPiece() && !GetPlayfield().IsBusy())
@@ -703,7 +703,7 @@ public partial class garlic
                     int iMinoType = GetMinoType();
                     if (iMinoType >= 0)
                     {
-                        player_.CreateNextPieceforReplay((int)iMinoType);
+                        player_.CreateNextPieceforReplay(iMinoType);
                         iMinoType = -1;
 
 
@@ -824,7 +824,7 @@ public partial class garlic
                                 {
                                     for (int j = 0; j < eventReceivers_.Count; j++)
                                     {
-                                        eventReceivers_[j].ControllerBtnActivated(i, controller_.GetBtnActivatedCnt((int)i));
+                                        eventReceivers_[j].ControllerBtnActivated(i, controller_.GetBtnActivatedCnt(i));
                                     }
 
                                 }
@@ -906,9 +906,9 @@ public partial class garlic
             if (cnt > 0)
             {
                 AttackEntry attackEntry = new AttackEntry();
-                attackEntry.fromId_ = (int)fromId;
-                attackEntry.cnt_ = (int)cnt;
-                attackEntry.pattern_ = (int)pattern;
+                attackEntry.fromId_ = fromId;
+                attackEntry.cnt_ = cnt;
+                attackEntry.pattern_ = pattern;
 
                 attackEntries_.Add(attackEntry);
             }

@@ -203,7 +203,7 @@ class PlayfieldRenderer : TetrisView {
                     continue;
                 }
                 playfield.GetGrid(i, y);
-                double lineAddY = (double)(playfield.GetLineAddY(y) * TetriMinoRenderer.MinoHeight);
+                double lineAddY = playfield.GetLineAddY(y) * TetriMinoRenderer.MinoHeight;
 
                 mino.SetValue(Canvas.LeftProperty, (double)(i * TetriMinoRenderer.MinoWidth));
                 double yy = lineAddY + (y - PlayfieldRenderer.ViewStartY) * TetriMinoRenderer.MinoHeight;

@@ -28,7 +28,7 @@ namespace Asset {
 			Root = root;
 			InitializeTarget(root, BackgroundLoop);
 			EffectDownloader.OpenReadCompleted += (s, e) => {
-				DownloadedEffects[(string)((System.ComponentModel.AsyncCompletedEventArgs)e).UserState] = e.Result;
+				DownloadedEffects[(string)e.UserState] = e.Result;
 				DownloadEffects();
 				PlayEffect();
 			};
