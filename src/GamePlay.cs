@@ -375,7 +375,7 @@ public partial class garlic
             {
                 int i, j;
                 int iCnt = 0;
-                for (i = TetriminoType_Ocheck_Count; i < m_Owner.GetPlayfield().GetHeight(); i++)
+                for (i = 20; i < m_Owner.GetPlayfield().GetHeight(); i++)
                 {
                     bool bFullLine = true;
                     for (j = 0; j < m_Owner.GetPlayfield().GetWidth(); j++)

@@ -616,8 +616,8 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
 
                     // I
                     case TetriminoType_I:
-                        nDeltaX = mark2[face, i, 0] - mark2[newface, i, 0];
-                        nDeltaY = mark2[face, i, 1] - mark2[newface, i, 1];
+                        nDeltaX = kickOffsetsI[face, i, 0] - kickOffsetsI[newface, i, 0];
+                        nDeltaY = kickOffsetsI[face, i, 1] - kickOffsetsI[newface, i, 1];
                         if (gamePlay_.GetPlayfield().TestTetrimino(pos.x + nDeltaX, pos.y + nDeltaY, tetriminos.tetriMinos_[newface]))
                         {
                             pos.x = pos.x + nDeltaX;
@@ -632,8 +632,8 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
 
                     // Other
                     default:
-                        nDeltaX = mark1[face, i, 0] - mark1[newface, i, 0];
-                        nDeltaY = mark1[face, i, 1] - mark1[newface, i, 1];
+                        nDeltaX = kickOffsetsJLSTZ[face, i, 0] - kickOffsetsJLSTZ[newface, i, 0];
+                        nDeltaY = kickOffsetsJLSTZ[face, i, 1] - kickOffsetsJLSTZ[newface, i, 1];
                         if (gamePlay_.GetPlayfield().TestTetrimino(pos.x + nDeltaX, pos.y + nDeltaY, tetriminos.tetriMinos_[newface]))
                         {
                             pos.x = pos.x + nDeltaX;

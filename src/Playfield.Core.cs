@@ -135,7 +135,7 @@ public partial class garlic
 
                     if ((iTargetPointX >= 0) && (iTargetPointX < playfield.GetWidth()) && (iTargetPointY < playfield.GetHeight()))
                     {
-                        if (iTargetPointY <= TetriminoType_Ocheck_Count)
+                        if (iTargetPointY <= 20)
                         {
                             bRet = false;
                             break;
@@ -578,7 +578,7 @@ public partial class garlic
             {
                 /// 縦ブロック判定のリセット
                 y_bk = GetHeight() - 1;
-                for (y = (GetHeight() - 1); y > TetriminoType_OCheck_42_L; y--)
+                for (y = (GetHeight() - 1); y > 19; y--)
                 {
                     /// 空欄が見つかったら打ち切り
                     if (GetGrid(x, y).empty_)
@@ -694,7 +694,7 @@ public partial class garlic
             bool bCheck = true;
             int iCnt = 0;
 
-            for (int posY = TetriminoType_Ocheck_Count; posY < GetHeight() && (bCheck != false); posY++)
+            for (int posY = 20; posY < GetHeight() && (bCheck != false); posY++)
             {
                 for (int posX = 0; posX < GetWidth() && (bCheck != false); posX++)
                 {
@@ -970,19 +970,19 @@ public partial class garlic
                     }
                 }
 
-                bool bLockOut = false;
+                bool bInVisibleArea = false;
                 for (int l = 0; l < 4; ++l)
                 {
                     int dx = tetriMino.minos_[l].x_;
                     int dy = tetriMino.minos_[l].y_;
                     SetMino(x + dx, y + dy, tetriMino.minos_[l]);
 
-                    if ((!bLockOut) && ((y + dy) >= (height_ / 2)))
+                    if ((!bInVisibleArea) && ((y + dy) >= (height_ / 2)))
                     {
-                        bLockOut = true;
+                        bInVisibleArea = true;
                     }
                 }
-                lockOut = !bLockOut;  // 配置した結果、評価範囲に 1 つでもあれば False になる
+                lockOut = !bInVisibleArea;  // 配置した結果、評価範囲に 1 つでもあれば False になる
 
                 return true;
             }
@@ -1041,7 +1041,7 @@ public partial class garlic
             int lineFullCount = 0;
 
             // ラインを処理するための処理
-            for (int y = height_ - 1; y >= TetriminoType_Ocheck_Count; y--)
+            for (int y = height_ - 1; y >= 20; y--)
             {
                 int x;
                 bool bFull = true;

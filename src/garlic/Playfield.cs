@@ -40,9 +40,9 @@ public partial class garlic
 			{
 				for (int i = 0; i < width_; i++)
 				{
-					Grid src = grids_[i + (j - cnt) * width_];
-					Grid dst = grids_[i + (j + 0) * width_];
-					CopyGrid(src, dst);
+					Grid dst = grids_[i + (j - cnt) * width_];
+					Grid src = grids_[i + (j + 0) * width_];
+					CopyGrid(dst, src);
 				}
 			}
 			int starty = height_ - cnt - h;

@@ -22,7 +22,7 @@ namespace Tetris.Button
 			});
 			owner.Children.Add(this);
 		}
-		void bi(object s, MouseButtonEventArgs e)
+		void Mute_MouseLeftButtonDown(object s, MouseButtonEventArgs e)
 		{
 			SoundMgr.Mute = aniBtn.GetState();
 		}
