@@ -286,15 +286,12 @@ public partial class garlic
 
             public int GetCenterPositionX()
             {
-                int fPosition = (m_iStartPositionA.x + m_iStartPositionB.x + m_iEndPositionA.x + m_iEndPositionB.x) / 4;
-                return fPosition;
+                return (m_iStartPositionA.x + m_iStartPositionB.x + m_iEndPositionA.x + m_iEndPositionB.x) / 4;
             }
 
             public int GetCenterPositionY()
             {
-                int fPosition = (m_iStartPositionA.y + m_iStartPositionB.y + m_iEndPositionA.y + m_iEndPositionB.y) / 4;
-
-                return fPosition;
+                return (m_iStartPositionA.y + m_iStartPositionB.y + m_iEndPositionA.y + m_iEndPositionB.y) / 4;
             }
 
 
@@ -683,8 +680,7 @@ public partial class garlic
                 if (player_.HasPiece())
                 {
 
-                    int iResult = IsLockDown();
-                    if (iResult >= 0)
+                    if (IsLockDown() >= 0)
                     {
                         player_.CallLockDown();
                     }
@@ -955,8 +951,7 @@ public partial class garlic
             int total = 0;
             for (int i = 0; i < attackEntries_.Count; i++)
             {
-                AttackEntry item = attackEntries_[i];
-                total += item.cnt_;
+                total += attackEntries_[i].cnt_;
             }
             return total;
         }

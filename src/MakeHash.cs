@@ -22,8 +22,7 @@ class MakeHash
         c = new HMACSHA1(binKeyData);
         byte[] hashCode = c.ComputeHash(binTargetData);
 
-        string HexString = BitConverter.ToString(hashCode).ToLower().Replace("-", "");
-        return HexString;
+        return BitConverter.ToString(hashCode).ToLower().Replace("-", "");
     }
 
     public static string GetSHA1(string strTarget)
@@ -41,8 +40,7 @@ class MakeHash
         }
 
 
-        string HexString = BitConverter.ToString(hashCode).ToLower().Replace("-", "");
-        return HexString;
+        return BitConverter.ToString(hashCode).ToLower().Replace("-", "");
 
     }
 

@@ -84,9 +84,7 @@ public partial class garlic
 
             public void AddCheckPoint(int iX, int iY)
             {
-                Position position = new Position(iX, iY);
-
-                m_listPosition.Add(position);
+                m_listPosition.Add(new Position(iX, iY));
             }
 
             public void AddCheckPoints(int[] bufX, int[] bufY, int iCount)
@@ -94,8 +92,7 @@ public partial class garlic
                 // チェックポジション配列をリストに記録する
                 for (int iIndex = 0; iIndex < iCount; iIndex++)
                 {
-                    Position position = new Position(bufX[iIndex], bufY[iIndex]);
-                    m_listPosition.Add(position);
+                    m_listPosition.Add(new Position(bufX[iIndex], bufY[iIndex]));
                 }
             }
 

@@ -121,8 +121,7 @@ class PlayfieldRenderer : TetrisView {
             mino.SetValue(Canvas.LeftProperty, (double)(gridX * TetriMinoRenderer.MinoWidth));
             // For example, gridY 25 gives Top (25 - 20) * MinoHeight, five minos below the top of
             // the view.
-            int yy = (gridY - PlayfieldRenderer.ViewStartY) * TetriMinoRenderer.MinoHeight;
-            mino.SetValue(Canvas.TopProperty, (double)(yy));
+            mino.SetValue(Canvas.TopProperty, (double)((gridY - PlayfieldRenderer.ViewStartY) * TetriMinoRenderer.MinoHeight));
         }
     }
 
@@ -206,8 +205,7 @@ class PlayfieldRenderer : TetrisView {
                 double lineAddY = playfield.GetLineAddY(y) * TetriMinoRenderer.MinoHeight;
 
                 mino.SetValue(Canvas.LeftProperty, (double)(i * TetriMinoRenderer.MinoWidth));
-                double yy = lineAddY + (y - PlayfieldRenderer.ViewStartY) * TetriMinoRenderer.MinoHeight;
-                mino.SetValue(Canvas.TopProperty, yy);
+                mino.SetValue(Canvas.TopProperty, lineAddY + (y - PlayfieldRenderer.ViewStartY) * TetriMinoRenderer.MinoHeight);
             }
         }
     }

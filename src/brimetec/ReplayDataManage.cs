@@ -91,8 +91,7 @@ namespace brimetec
 					int i;
 					for (i = 0; i < 200; i++)
 					{
-						int c = m_bufColor[i];
-						strData += c;
+						strData += m_bufColor[i];
 					
 						if ((i + 1) < 200)
 						{
@@ -956,8 +955,7 @@ namespace brimetec
 			{
 				if (str.Trim().Length >= 1)
 				{
-					int data = int.Parse(str);
-					m_listMinoData.Add(data);
+					m_listMinoData.Add(int.Parse(str));
 				}
 			}
 

@@ -235,9 +235,8 @@ public partial class garlic
 				{
 					nCombo = gamePlay_.GetPlayerSetting().AttackCombos.Length - 1;
 				}
-				int add = gamePlay_.GetPlayerSetting().AttackCombos[nCombo];
 				{
-					comboStyleAttack += add;
+					comboStyleAttack += gamePlay_.GetPlayerSetting().AttackCombos[nCombo];
 				}
 			}
 

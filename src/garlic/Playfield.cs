@@ -259,8 +259,7 @@ public partial class garlic
 					{
 						for (int j2 = j - 1; j2 >= curMinBlockY_; j2--)
 						{
-							Grid grid = grids_[i + j2 * width_];
-							grid.empty_ = true;
+							grids_[i + j2 * width_].empty_ = true;
 						}
 						break;
 					}
@@ -392,8 +391,7 @@ public partial class garlic
 			{
 				if (gamePlay_.GetPlayerSetting().MinoGravity > 0)
 				{
-					double iDec = 1.0 / gamePlay_.GetPlayerSetting().MinoGravity * msec;
-					fallingLine_.ratio_ += iDec;
+					fallingLine_.ratio_ += 1.0 / gamePlay_.GetPlayerSetting().MinoGravity * msec;
 				}
 				else
 				{
