@@ -307,30 +307,30 @@ public partial class garlic
             {
                 bool bRight = false;
 
-                if (m_iFaceOld == 0)
+                if (m_iFaceOld == FaceType_North)
                 {
-                    if (m_iFaceNew == 1) { bRight = true; }
-                    if (m_iFaceNew == 3) { bRight = false; }
+                    if (m_iFaceNew == FaceType_East) { bRight = true; }
+                    if (m_iFaceNew == FaceType_West) { bRight = false; }
 
                 }
 
-                if (m_iFaceOld == 1)
+                if (m_iFaceOld == FaceType_East)
                 {
-                    if (m_iFaceNew == 2) { bRight = true; }
-                    if (m_iFaceNew == 0) { bRight = false; }
+                    if (m_iFaceNew == FaceType_South) { bRight = true; }
+                    if (m_iFaceNew == FaceType_North) { bRight = false; }
 
                 }
 
-                if (m_iFaceOld == 2)
+                if (m_iFaceOld == FaceType_South)
                 {
-                    if (m_iFaceNew == 3) { bRight = true; }
-                    if (m_iFaceNew == 1) { bRight = false; }
+                    if (m_iFaceNew == FaceType_West) { bRight = true; }
+                    if (m_iFaceNew == FaceType_East) { bRight = false; }
                 }
 
-                if (m_iFaceOld == 3)
+                if (m_iFaceOld == FaceType_West)
                 {
-                    if (m_iFaceNew == 0) { bRight = true; }
-                    if (m_iFaceNew == 2) { bRight = false; }
+                    if (m_iFaceNew == FaceType_North) { bRight = true; }
+                    if (m_iFaceNew == FaceType_South) { bRight = false; }
                 }
 
                 return bRight;
@@ -440,7 +440,7 @@ public partial class garlic
                             if (m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFrame() == m_replayDataManage.GetFrame())
                             {
                                 controller_.SetButtonStateFromText((int)(ControllerBtnTypeNo.ControllerBtnTypeNo_LEFT), m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetInfoText());
-                                iResultValue = (iResultValue | 1);
+                                iResultValue = (iResultValue | ControllerFlag_LEFT);
                                 bMacthFrame = true;		//프레임번호가 맞았다.
                             }
                             break;
@@ -448,7 +448,7 @@ public partial class garlic
                             if (m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFrame() == m_replayDataManage.GetFrame())
                             {
                                 controller_.SetButtonStateFromText((int)(ControllerBtnTypeNo.ControllerBtnTypeNo_RIGHT), m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetInfoText());
-                                iResultValue = (iResultValue | 2);
+                                iResultValue = (iResultValue | ControllerFlag_RIGHT);
                                 bMacthFrame = true;		//프레임번호가 맞았다.
                             }
                             break;
@@ -456,7 +456,7 @@ public partial class garlic
                             if (m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFrame() == m_replayDataManage.GetFrame())
                             {
                                 controller_.SetButtonStateFromText((int)(ControllerBtnTypeNo.ControllerBtnTypeNo_SOFT), m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetInfoText());
-                                iResultValue = (iResultValue | 16);
+                                iResultValue = (iResultValue | ControllerFlag_SOFT);
                                 bMacthFrame = true;		//프레임번호가 맞았다.
                             }
                             break;
@@ -482,7 +482,7 @@ public partial class garlic
                             if (m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFrame() == m_replayDataManage.GetFrame())
                             {
                                 controller_.SetButtonStateFromText((int)(ControllerBtnTypeNo.ControllerBtnTypeNo_CW), m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetInfoText());
-                                iResultValue = (iResultValue | 4);
+                                iResultValue = (iResultValue | ControllerFlag_CW);
                                 bMacthFrame = true;		//프레임번호가 맞았다.
                             }
                             break;
@@ -491,7 +491,7 @@ public partial class garlic
                             if (m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetFrame() == m_replayDataManage.GetFrame())
                             {
                                 controller_.SetButtonStateFromText((int)(ControllerBtnTypeNo.ControllerBtnTypeNo_CCW), m_replayDataManage.GetReplayDataFromIndex(iGetindex).GetInfoText());
-                                iResultValue = (iResultValue | 8);
+                                iResultValue = (iResultValue | ControllerFlag_CCW);
                                 bMacthFrame = true;		//프레임번호가 맞았다.
                             }
                             break;
@@ -700,7 +700,7 @@ public partial class garlic
                     if (iMinoType >= 0)
                     {
                         player_.CreateNextPieceforReplay(iMinoType);
-                        iMinoType = -1;
+                        iMinoType = TetriminoType_None;
 
 
                     }
@@ -913,7 +913,7 @@ public partial class garlic
         public void InsertLine(int cnt, int pattern)
         {
             int GAME_LOSE_MARGIN = GetPlayfield().GetCurMinBlockY() - cnt;
-            if (GAME_LOSE_MARGIN < 0) GameOver(1);
+            if (GAME_LOSE_MARGIN < 0) GameOver(GameOver_TopOut);
 
             int[] lineData = GetPlayerSetting().MakePatternLine(cnt, pattern);
             GetPlayfield().InsertLine(cnt, lineData, false);

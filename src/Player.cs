@@ -193,7 +193,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
             {
                 gamePlay_.eventReceivers_[i].EndPiece(curPiece_);
             }
-            curPiece_.type_ = -1;
+            curPiece_.type_ = TetriminoType_None;
         }
 
         public void MovePiece(int msec)
@@ -269,7 +269,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
                 if (isGameOver)
                 {
                     // OMG!
-                    gamePlay_.GameOver(2);
+                    gamePlay_.GameOver(GameOver_LockOut);
                 }
 
 
@@ -308,7 +308,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
                     if (isGameOver)
                     {
                         // OMG!
-                        gamePlay_.GameOver(2);
+                        gamePlay_.GameOver(GameOver_LockOut);
                     }
 
 
@@ -662,9 +662,9 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
             int y = curPiece_.y_;
 
             int nextFace = curPiece_.face_ + 1;
-            if (nextFace > 3)
+            if (nextFace > FaceType_West)
             {
-                nextFace = 0;
+                nextFace = FaceType_North;
             }
 
             Position pos = new Position(x, y);
@@ -726,7 +726,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
             int nextFace = curPiece_.face_ - 1;
             if (nextFace < 0)
             {
-                nextFace = 3;
+                nextFace = FaceType_West;
             }
 
             Position pos = new Position(x, y);
@@ -825,7 +825,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
                 if (isGameOver)
                 {
                     // OMG!
-                    gamePlay_.GameOver(2);
+                    gamePlay_.GameOver(GameOver_LockOut);
                 }
 
 
@@ -871,7 +871,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
 
                 int temp = curPiece_.type_;
 
-                if (-1 != tetriMinoInHold_)
+                if (TetriminoType_None != tetriMinoInHold_)
                 {
 
                     curPiece_.type_ = tetriMinoInHold_;
@@ -900,7 +900,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
                     gamePlay_.GetPlayerSetting().GetPieceStartPositionX(curPiece_.type_),
                     gamePlay_.GetPlayerSetting().GetPieceStartPositionY(curPiece_.type_)
                     );
-                curPiece_.face_ = 0;
+                curPiece_.face_ = FaceType_North;
 
                 curPiece_.id_ += 1;
 
@@ -941,7 +941,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
 
                 int temp = curPiece_.type_;
 
-                if (-1 != tetriMinoInHold_)
+                if (TetriminoType_None != tetriMinoInHold_)
                 {
 
                     curPiece_.type_ = tetriMinoInHold_;
@@ -968,7 +968,7 @@ gamePlay_.GetPieceSpinCount(pieceCount - 1), gamePlay_.GetPieceFinishScore(piece
                     gamePlay_.GetPlayerSetting().GetPieceStartPositionX(curPiece_.type_),
                     gamePlay_.GetPlayerSetting().GetPieceStartPositionY(curPiece_.type_)
                     );
-                curPiece_.face_ = 0;
+                curPiece_.face_ = FaceType_North;
 
                 curPiece_.id_ += 1;
 

@@ -157,12 +157,12 @@ public partial class garlic
         public int face_;
         public int xMin_;
         public int xMax_;
-        public int type_ = -1;
-        public Mino[] minos_ = new Mino[4];
+        public int type_ = TetriminoType_None;
+        public Mino[] minos_ = new Mino[Tetri];
 
         public TetriMino()
         {
-            for (int i = 0; i < 4; ++i)
+            for (int i = 0; i < Tetri; ++i)
             {
                 minos_[i] = new Mino();
             }
@@ -170,7 +170,7 @@ public partial class garlic
 
         public bool Find(int x, int y)
         {
-            for (int i = 0; i < 4; ++i)
+            for (int i = 0; i < Tetri; ++i)
             {
                 if (minos_[i].x_ == x && minos_[i].y_ == y)
                 {
@@ -184,13 +184,13 @@ public partial class garlic
     public class TetriMinos
     {
         public int type_;
-        public TetriMino[] tetriMinos_ = new TetriMino[4];
+        public TetriMino[] tetriMinos_ = new TetriMino[FaceType_Count];
 
         public TetriMinos(int type, int[, ,] pos, int clr)
         {
             type_ = type;
 
-            for (int i = 0; i < 4; ++i)
+            for (int i = 0; i < FaceType_Count; ++i)
             {
                 tetriMinos_[i] = new TetriMino();
 
@@ -198,13 +198,13 @@ public partial class garlic
                 tetriMinos_[i].face_ = i;
             }
 
-            for (int face = 0; face < 4; ++face)
+            for (int face = 0; face < FaceType_Count; ++face)
             {
                 TetriMino minos = tetriMinos_[face];
                 minos.xMin_ = pos[face, 0, 0];
                 minos.xMax_ = pos[face, 0, 0];
 
-                for (int m = 0; m < 4; ++m)
+                for (int m = 0; m < Tetri; ++m)
                 {
                     minos.minos_[m].x_ = pos[face, m, 0];
                     minos.minos_[m].y_ = pos[face, m, 1];
@@ -215,18 +215,18 @@ public partial class garlic
                 }
             }
 
-            for (int face = 0; face < 4; ++face)
+            for (int face = 0; face < FaceType_Count; ++face)
             {
                 TetriMino minos = tetriMinos_[face];
-                for (int m = 0; m < 4; ++m)
+                for (int m = 0; m < Tetri; ++m)
                 {
                     int x, y, sticky = 0;
                     x = pos[face, m, 0];
                     y = pos[face, m, 1];
-                    if (minos.Find(x, y - 1)) sticky |= 1;
-                    if (minos.Find(x + 1, y)) sticky |= 4;
-                    if (minos.Find(x, y + 1)) sticky |= 8;
-                    if (minos.Find(x - 1, y)) sticky |= 2;
+                    if (minos.Find(x, y - 1)) sticky |= StickyFlag_N;
+                    if (minos.Find(x + 1, y)) sticky |= StickyFlag_E;
+                    if (minos.Find(x, y + 1)) sticky |= StickyFlag_S;
+                    if (minos.Find(x - 1, y)) sticky |= StickyFlag_W;
                     minos.minos_[m].sticky_ = sticky;
                 }
             }
@@ -356,19 +356,19 @@ public partial class garlic
 
             switch (iMinoType)
             {
-                case 0: break;
+                case TetriminoType_O: break;
 
-                case 1: break;
+                case TetriminoType_I: break;
 
-                case 2: break;
+                case TetriminoType_T: break;
 
-                case 3: break;
+                case TetriminoType_L: break;
 
-                case 4: break;
+                case TetriminoType_J: break;
 
-                case 5: break;
+                case TetriminoType_S: break;
 
-                case 6: break;
+                case TetriminoType_Z: break;
             }
             return x;
         }
@@ -379,20 +379,20 @@ public partial class garlic
 
             switch (iMinoType)
             {
-                case 0: y--; break;  // △(上へ)
+                case TetriminoType_O: y--; break;  // △(上へ)
 
                 /* 以下は上下センター */
-                case 1: break;
+                case TetriminoType_I: break;
 
-                case 2: break;
+                case TetriminoType_T: break;
 
-                case 3: break;
+                case TetriminoType_L: break;
 
-                case 4: break;
+                case TetriminoType_J: break;
 
-                case 5: break;
+                case TetriminoType_S: break;
 
-                case 6: break;
+                case TetriminoType_Z: break;
             }
             return y;
         }
@@ -417,7 +417,7 @@ public partial class garlic
 
             for (int i = 0; i < PlayfieldWidth * cnt; i++)
             {
-                ret[i] = 8;
+                ret[i] = MinoColor_Garbage;
             }
 
             for (int l = 0; l < cnt; l++)
@@ -426,7 +426,7 @@ public partial class garlic
                 {
                     if (1 == ((pattern >> i) & 1))
                     {
-                        ret[l * PlayfieldWidth + i] = 0;
+                        ret[l * PlayfieldWidth + i] = MinoColor_None;
                     }
                 }
             }
@@ -462,7 +462,7 @@ public partial class garlic
         public int yGhost_;
         public int face_;
         public int id_;
-        public int type_ = -1;
+        public int type_ = TetriminoType_None;
         public int createTime_;
 
         public TetriMino GetTetriMino()
@@ -816,14 +816,14 @@ public partial class garlic
         public Grid SetMino(int x, int y, Mino mino)
         {
             curMinBlockY_ = Math.Min(curMinBlockY_, y);
-            if (mino.color_ == 9)
+            if (mino.color_ == MinoColor_Concrete)
             {   // お邪魔ブロックなら
                 curConcreteLineCnt_ = Math.Max(curConcreteLineCnt_, GetHeight() - y);
             }
             Grid grid = GetGrid(x, y);
             grid.mino_.color_ = mino.color_;
             grid.mino_.sticky_ = mino.sticky_;
-            grid.empty_ = mino.color_ == 0;  // blank color code
+            grid.empty_ = mino.color_ == MinoColor_None;  // blank color code
             grid.createTime_ = curTime_;  // 後から出現する奴かどうか = アイテム化判定（ペリオットの場合）mycommon.as より。
             grid.item_ = 0;              // item無し
 
@@ -852,7 +852,7 @@ public partial class garlic
         //
         public bool TestTetrimino(int x, int y, TetriMino tetriMino)
         {
-            for (int i=0; i<4; ++i)
+            for (int i=0; i<Tetri; ++i)
             {
                 int dx = tetriMino.minos_[i].x_;
                 int dy = tetriMino.minos_[i].y_;
@@ -897,7 +897,7 @@ public partial class garlic
                 isCheapSpin = false;
 
                 // SpinData リストから、該当テトリミノがあるか探して aspin 判定
-                if( (2 != tetriMino.type_) && (gamePlay_.GetCountSpinData() > 0) &&
+                if( (TetriminoType_T != tetriMino.type_) && (gamePlay_.GetCountSpinData() > 0) &&
                     (gamePlay_.GetLastSpinData().IsMatach(tetriMino.type_, tetriMino.face_, x, y))
                     )
                 {
@@ -929,7 +929,7 @@ public partial class garlic
 
                 if( rotateLevel > 0 && 
                     (downLineCnt == 0) && 
-                    (tetriMino.type_ == 2) && 
+                    (tetriMino.type_ == TetriminoType_T) && 
                     gamePlay_.GetPlayerSetting().tSpinRule
                     )
                 {   // ミノタイプ T 限定判定
@@ -956,10 +956,10 @@ public partial class garlic
                     if (isSpin)
                     {
                         if (rotateLevel > 1 ||
-                            tetriMino.face_ == 0 && IsGridFilled(x + 1, y + 2) ||
-                            tetriMino.face_ == 1 && IsGridFilled(x + 0, y + 1) ||
-                            tetriMino.face_ == 2 && IsGridFilled(x + 1, y + 0) ||
-                            tetriMino.face_ == 3 && IsGridFilled(x + 2, y + 1)
+                            tetriMino.face_ == FaceType_North && IsGridFilled(x + 1, y + 2) ||
+                            tetriMino.face_ == FaceType_East && IsGridFilled(x + 0, y + 1) ||
+                            tetriMino.face_ == FaceType_South && IsGridFilled(x + 1, y + 0) ||
+                            tetriMino.face_ == FaceType_West && IsGridFilled(x + 2, y + 1)
                             )
                         {
                             isCheapSpin = true;
@@ -968,7 +968,7 @@ public partial class garlic
                 }
 
                 bool bInVisibleArea = false;
-                for (int l = 0; l < 4; ++l)
+                for (int l = 0; l < Tetri; ++l)
                 {
                     int dx = tetriMino.minos_[l].x_;
                     int dy = tetriMino.minos_[l].y_;
@@ -1013,7 +1013,7 @@ public partial class garlic
                     for (int l = 0; l < width_; l++)
                     {
                         Grid grid = grids_[l + y * width_];
-                        if (grid.mino_.color_ != 9)
+                        if (grid.mino_.color_ != MinoColor_Concrete)
                         {   // １つでもお邪魔ブロック以外が含まれている
                             bIsNotAllMinoColorSame = true;
                             break;                        
@@ -1063,7 +1063,7 @@ public partial class garlic
                     while (bIsNotAllMinoColorSame != false && x < width_)
                     {
                         Grid grid = GetGrid(x, y);
-                        if (grid.mino_.color_ == 9)
+                        if (grid.mino_.color_ == MinoColor_Concrete)
                         {   // １つでもお邪魔ブロックなら
                             bIsNotAllMinoColorSame = false;
                             break;                              // すぐ抜ける                 
@@ -1109,7 +1109,7 @@ public partial class garlic
                     for (int l = 0; l < width_; l++)
                     {
                         Grid grid = grids_[l + y * width_];
-                        if (grid.mino_.color_ != 9)
+                        if (grid.mino_.color_ != MinoColor_Concrete)
                         {   // １つでもお邪魔ブロック以外が含まれている
                             bIsNotAllMinoColorSame = true;
                             break;
@@ -1161,7 +1161,7 @@ public partial class garlic
                     x = 0;
                     while (bIsNotAllMinoColorSame != false && x < width_)
                     {
-                        if (GetGrid(x, y).mino_.color_ == 9)
+                        if (GetGrid(x, y).mino_.color_ == MinoColor_Concrete)
                         {   // １つでもお邪魔ブロックなら
                             bIsNotAllMinoColorSame = false;
                             break;                              // すぐ抜ける                 
@@ -1223,7 +1223,7 @@ public partial class garlic
                     x = 0;
                     while (bIsNotAllMinoColorSame != false && x < width_)
                     {
-                        if (GetGrid(x, y).mino_.color_ == 9)
+                        if (GetGrid(x, y).mino_.color_ == MinoColor_Concrete)
                         {   // １つでもお邪魔ブロックなら
                             bIsNotAllMinoColorSame = false;
                             break;                              // すぐ抜ける                 
@@ -1405,14 +1405,14 @@ public partial class garlic
                 {
                     Mino mino = grids_[(l - 1) + y * width_].mino_;
                     int sticky = mino.sticky_;
-                    sticky &= ~(1 << 2);
+                    sticky &= ~StickyFlag_E;
                     mino.sticky_ = sticky;
                 }
                 if (r < width_ - 1)
                 {
                     Mino mino = grids_[(r + 1) + y * width_].mino_;
                     int sticky = mino.sticky_;
-                    sticky &= ~(1 << 1);
+                    sticky &= ~StickyFlag_W;
                     mino.sticky_ = sticky;
                 }
             }
@@ -1445,14 +1445,14 @@ public partial class garlic
                 {
                     Mino m = grids_[x + (idx - 1) * width_].mino_;
                     int s = m.sticky_;
-                    s &= ~(1 << 3);
+                    s &= ~StickyFlag_S;
                     m.sticky_ = s;
                 }
                 if (idx < height_ - 1)
                 {
                     Mino m = grids_[x + (idx + 1) * width_].mino_;
                     int s = m.sticky_;
-                    s &= ~(1 << 0);
+                    s &= ~StickyFlag_N;
                     m.sticky_ = s;
                 }
             }

@@ -90,11 +90,11 @@ class PlayfieldRenderer : TetrisView {
         this.pieceRenderer.Draw(tetriMino, x * TetriMinoRenderer.MinoWidth, y * TetriMinoRenderer.MinoHeight);
         // The shadow is drawn with each mino's color index raised by 9, and the loop after it
         // takes 9 back off so the TetriMino is left as it was.
-        for (int i = 0; i < 4; ++i) {
+        for (int i = 0; i < Tetri; ++i) {
             tetriMino.minos_[i].color_ += 9;
         }
         this.ghostRenderer.Draw(tetriMino, x * TetriMinoRenderer.MinoWidth, yGhost * TetriMinoRenderer.MinoHeight);
-        for (int i = 0; i < 4; ++i) {
+        for (int i = 0; i < Tetri; ++i) {
             tetriMino.minos_[i].color_ -= 9;
         }
     }
@@ -107,7 +107,7 @@ class PlayfieldRenderer : TetrisView {
     }
 
     void PutTetriMino(TetriMino tetriMino, int x, int y) {
-        for (int i = 0; i < 4; ++i) {
+        for (int i = 0; i < Tetri; ++i) {
             if (tetriMino == null) {
                 continue;
             }

@@ -30,20 +30,20 @@ public partial class garlic
         private const int LEVEL_VETERAN = 4;
         private const int LEVEL_CHAOS = 5;
 
-        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeT = new System.Collections.Generic.List<SpinRankCompData>[4];
-        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeI = new System.Collections.Generic.List<SpinRankCompData>[4];
-        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeO = new System.Collections.Generic.List<SpinRankCompData>[4];
-        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeS = new System.Collections.Generic.List<SpinRankCompData>[4];
-        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeZ = new System.Collections.Generic.List<SpinRankCompData>[4];
-        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeJ = new System.Collections.Generic.List<SpinRankCompData>[4];
-        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeL = new System.Collections.Generic.List<SpinRankCompData>[4];
+        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeT = new System.Collections.Generic.List<SpinRankCompData>[FaceType_Count];
+        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeI = new System.Collections.Generic.List<SpinRankCompData>[FaceType_Count];
+        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeO = new System.Collections.Generic.List<SpinRankCompData>[FaceType_Count];
+        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeS = new System.Collections.Generic.List<SpinRankCompData>[FaceType_Count];
+        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeZ = new System.Collections.Generic.List<SpinRankCompData>[FaceType_Count];
+        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeJ = new System.Collections.Generic.List<SpinRankCompData>[FaceType_Count];
+        protected System.Collections.Generic.List<SpinRankCompData>[] m_listCompareData_TypeL = new System.Collections.Generic.List<SpinRankCompData>[FaceType_Count];
 
         /// <summary>
         /// コンストラクタ
         /// </summary>
         public SpinRankCompare()
         {
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < FaceType_Count; i++)
             {
                 this.m_listCompareData_TypeT[i] = new System.Collections.Generic.List<SpinRankCompData>();
                 this.m_listCompareData_TypeI[i] = new System.Collections.Generic.List<SpinRankCompData>();

@@ -65,22 +65,22 @@ class TetriMinoRenderer {
     /// </summary>
     public static UIElement CreateMino(int color, int sticky) {
         switch (color) {
-            case 1: return new Tetris.Mino.Mino_Yellow();
-            case 2: return new Tetris.Mino.Mino_LightBlue();
-            case 3: return new Tetris.Mino.Mino_Purple();
-            case 4: return new Tetris.Mino.Mino_Orange();
-            case 5: return new Tetris.Mino.Mino_DarkBlue();
-            case 6: return new Tetris.Mino.Mino_Green();
-            case 7: return new Tetris.Mino.Mino_Red();
-            case 8: return new Tetris.Mino.Mino_Gray();
-            case 9: return new Tetris.Mino.Mino_Black();
-            case 10: return new Tetris.Mino.Ghost_Yellow();
-            case 11: return new Tetris.Mino.Ghost_LightBlue();
-            case 12: return new Tetris.Mino.Ghost_Purple();
-            case 13: return new Tetris.Mino.Ghost_Orange();
-            case 14: return new Tetris.Mino.Ghost_DarkBlue();
-            case 15: return new Tetris.Mino.Ghost_Green();
-            case 16: return new Tetris.Mino.Ghost_Red();
+            case MinoColor_Yellow: return new Tetris.Mino.Mino_Yellow();
+            case MinoColor_LightBlue: return new Tetris.Mino.Mino_LightBlue();
+            case MinoColor_Purple: return new Tetris.Mino.Mino_Purple();
+            case MinoColor_Orange: return new Tetris.Mino.Mino_Orange();
+            case MinoColor_DarkBlue: return new Tetris.Mino.Mino_DarkBlue();
+            case MinoColor_Green: return new Tetris.Mino.Mino_Green();
+            case MinoColor_Red: return new Tetris.Mino.Mino_Red();
+            case MinoColor_Garbage: return new Tetris.Mino.Mino_Gray();
+            case MinoColor_Concrete: return new Tetris.Mino.Mino_Black();
+            case MinoColor_Yellow_Ghost: return new Tetris.Mino.Ghost_Yellow();
+            case MinoColor_LightBlue_Ghost: return new Tetris.Mino.Ghost_LightBlue();
+            case MinoColor_Purple_Ghost: return new Tetris.Mino.Ghost_Purple();
+            case MinoColor_Orange_Ghost: return new Tetris.Mino.Ghost_Orange();
+            case MinoColor_DarkBlue_Ghost: return new Tetris.Mino.Ghost_DarkBlue();
+            case MinoColor_Green_Ghost: return new Tetris.Mino.Ghost_Green();
+            case MinoColor_Red_Ghost: return new Tetris.Mino.Ghost_Red();
             default: return new Tetris.Mino.Mino_Gray();
         }
     }

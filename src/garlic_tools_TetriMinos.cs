@@ -78,10 +78,10 @@ public partial class garlic {
 			this.y = y;
 		}
 	}
-	public static garlic.TetriMinos[] TetriMinos_ = new TetriMinos[7] {
+	public static garlic.TetriMinos[] TetriMinos_ = new TetriMinos[TetriminoType_Count] {
 		new TetriMinos( //O
 			TetriminoType_O,
-			new int[FaceType_Count, 4, 2] {
+			new int[FaceType_Count, Tetri, 2] {
 				{ { 1, 1 }, { 1, 2 }, { 2, 1 }, { 2, 2 } },
 				{ { 1, 1 }, { 1, 2 }, { 2, 1 }, { 2, 2 } },
 				{ { 1, 1 }, { 1, 2 }, { 2, 1 }, { 2, 2 } },
@@ -91,7 +91,7 @@ public partial class garlic {
 		),
 		new TetriMinos( //I
 			TetriminoType_I,
-			new int[FaceType_Count, 4, 2] {
+			new int[FaceType_Count, Tetri, 2] {
 				{ { 0, 1 }, { 1, 1 }, { 2, 1 }, { 3, 1 } },
 				{ { 2, 0 }, { 2, 1 }, { 2, 2 }, { 2, 3 } },
 				{ { 3, 2 }, { 2, 2 }, { 1, 2 }, { 0, 2 } },
@@ -101,7 +101,7 @@ public partial class garlic {
 		),
 		new TetriMinos( //T
 			TetriminoType_T,
-			new int[FaceType_Count, 4, 2] {
+			new int[FaceType_Count, Tetri, 2] {
 				{ { 1, 0 }, { 0, 1 }, { 1, 1 }, { 2, 1 } },
 				{ { 2, 1 }, { 1, 0 }, { 1, 1 }, { 1, 2 } },
 				{ { 1, 2 }, { 2, 1 }, { 1, 1 }, { 0, 1 } },
@@ -111,7 +111,7 @@ public partial class garlic {
 		),
 		new TetriMinos( //L
 			TetriminoType_L,
-			new int[FaceType_Count, 4, 2] {
+			new int[FaceType_Count, Tetri, 2] {
 				{ { 2, 0 }, { 0, 1 }, { 1, 1 }, { 2, 1 } },
 				{ { 2, 2 }, { 1, 0 }, { 1, 1 }, { 1, 2 } },
 				{ { 0, 2 }, { 2, 1 }, { 1, 1 }, { 0, 1 } },
@@ -121,7 +121,7 @@ public partial class garlic {
 		),
 		new TetriMinos( //J
 			TetriminoType_J,
-			new int[FaceType_Count, 4, 2] {
+			new int[FaceType_Count, Tetri, 2] {
 				{ { 0, 0 }, { 0, 1 }, { 1, 1 }, { 2, 1 } },
 				{ { 2, 0 }, { 1, 0 }, { 1, 1 }, { 1, 2 } },
 				{ { 2, 2 }, { 2, 1 }, { 1, 1 }, { 0, 1 } },
@@ -131,7 +131,7 @@ public partial class garlic {
 		),
 		new TetriMinos( //S
 			TetriminoType_S,
-			new int[FaceType_Count, 4, 2] {
+			new int[FaceType_Count, Tetri, 2] {
 				{ { 1, 0 }, { 2, 0 }, { 0, 1 }, { 1, 1 } },
 				{ { 2, 1 }, { 2, 2 }, { 1, 0 }, { 1, 1 } },
 				{ { 1, 2 }, { 0, 2 }, { 2, 1 }, { 1, 1 } },
@@ -141,7 +141,7 @@ public partial class garlic {
 		),
 		new TetriMinos( //Z
 			TetriminoType_Z,
-			new int[FaceType_Count, 4, 2] {
+			new int[FaceType_Count, Tetri, 2] {
 				{ { 0, 0 }, { 1, 0 }, { 1, 1 }, { 2, 1 } },
 				{ { 2, 0 }, { 2, 1 }, { 1, 1 }, { 1, 2 } },
 				{ { 2, 2 }, { 1, 2 }, { 1, 1 }, { 0, 1 } },

@@ -297,14 +297,14 @@ namespace brimetec {
 		void DrawNext() {
 			for (int i = 0; i < this.nextRenderers.Count; ++i) {
 				// The demo deals the pieces of its recording, not the bag's, so it shows none.
-				int type = this.game.IsStartGame() ? this.game.player_.GetTetriminoInBag(i) : -1;
-				this.nextRenderers[i].Draw(type >= 0 ? GetTetriMino(type, 0) : null, 0, i * 3 * TetriMinoRenderer.MinoHeight);
+				int type = this.game.IsStartGame() ? this.game.player_.GetTetriminoInBag(i) : TetriminoType_None;
+				this.nextRenderers[i].Draw(type >= 0 ? GetTetriMino(type, FaceType_North) : null, 0, i * 3 * TetriMinoRenderer.MinoHeight);
 			}
 		}
 
 		void DrawHold() {
-			int type = (this.game.IsStartGame() || this.demo) ? this.game.player_.GetTetriminoInHold() : -1;
-			this.holdRenderer.Draw(type >= 0 ? GetTetriMino(type, 0) : null, 0, 0);
+			int type = (this.game.IsStartGame() || this.demo) ? this.game.player_.GetTetriminoInHold() : TetriminoType_None;
+			this.holdRenderer.Draw(type >= 0 ? GetTetriMino(type, FaceType_North) : null, 0, 0);
 		}
 
 		/// <summary>
@@ -391,7 +391,7 @@ namespace brimetec {
 			Util.GetScreenPos(this.LayoutPlayfield, out x0, out y0);
 			for (int x = 0; x < field.GetWidth(); ++x) {
 				int color = field.GetGrid(x, y).mino_.color_;
-				if (color < 1 || color > 7) {
+				if (color < MinoColor_Yellow || color > MinoColor_Red) {
 					continue;
 				}
 				Controls.Mino3D mino = new Controls.Mino3D(color);

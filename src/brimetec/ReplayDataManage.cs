@@ -1172,7 +1172,7 @@ namespace brimetec
 
 		public int GetPiece()
 		{
-			int iMinoType = -1;
+			int iMinoType = garlic.TetriminoType_None;
 			if (m_iCurrentPiece < m_listMinoData.Count)
 			{
 				iMinoType = m_listMinoData[m_iCurrentPiece];

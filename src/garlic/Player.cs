@@ -13,7 +13,7 @@ public partial class garlic
 		public int curMaxPieceHeight_;
 		public int pieceWaitingTime_;
 		public int totalHoldedCount_;
-		public int tetriMinoInHold_ = -1;
+		public int tetriMinoInHold_ = TetriminoType_None;
 		public int lastRotateLevel_;
 		public PlayerBag bag_;
 
@@ -32,11 +32,11 @@ public partial class garlic
 			ellapseFallDownTime_ = 0;
 			ellapseLockDownTime_ = 0;
 			lastRotateLevel_ = 0;
-			curPiece_.type_ = -1;
+			curPiece_.type_ = TetriminoType_None;
 			curExtendedPlacementCount_ = 0;
 			curFollowDownDelay_ = 0;
 			pieceWaitingTime_ = 0;
-			tetriMinoInHold_ = -1;
+			tetriMinoInHold_ = TetriminoType_None;
 			totalHoldedCount_ = 0;
 		}
 
@@ -51,7 +51,7 @@ public partial class garlic
 			{
 				return null;
 			}
-			if (curPiece_.type_ == -1)
+			if (curPiece_.type_ == TetriminoType_None)
 			{
 				return null;
 			}
@@ -87,8 +87,8 @@ public partial class garlic
 				int y = curPiece_.y_;
 				if (!gamePlay_.GetPlayfield().TestTetrimino(x, y, curPiece_.GetTetriMino()))
 				{
-					gamePlay_.GameOver(3);
-					curPiece_.type_ = -1;
+					gamePlay_.GameOver(GameOver_BlockOut);
+					curPiece_.type_ = TetriminoType_None;
 					return true;
 				}
 			}
@@ -107,12 +107,12 @@ public partial class garlic
 			{
 				switch (iMinoType)
 				{
-					case 0:
-					case 1:
-					case 3:
-					case 4:
-					case 5:
-					case 6:
+					case TetriminoType_O:
+					case TetriminoType_I:
+					case TetriminoType_L:
+					case TetriminoType_J:
+					case TetriminoType_S:
+					case TetriminoType_Z:
 						if (filledLine == 0)
 						{
 							tspinStyleAttack += gamePlay_.GetPlayerSetting().AttackSpin0;
@@ -130,7 +130,7 @@ public partial class garlic
 							tspinStyleAttack += (bBackToBack ? gamePlay_.GetPlayerSetting().AttackB2BTSpin3 : gamePlay_.GetPlayerSetting().AttackTSpin3);
 						}
 						break;
-					case 2:
+					case TetriminoType_T:
 						if (filledLine == 0)
 						{
 							tspinStyleAttack += gamePlay_.GetPlayerSetting().AttackTSpin0;
@@ -156,12 +156,12 @@ public partial class garlic
 			{
 				switch (iMinoType)
 				{
-					case 0:
-					case 1:
-					case 3:
-					case 4:
-					case 5:
-					case 6:
+					case TetriminoType_O:
+					case TetriminoType_I:
+					case TetriminoType_L:
+					case TetriminoType_J:
+					case TetriminoType_S:
+					case TetriminoType_Z:
 						if (filledLine == 0)
 						{
 							tspinStyleAttack += gamePlay_.GetPlayerSetting().AttackSpin0;
@@ -179,7 +179,7 @@ public partial class garlic
 							tspinStyleAttack += (bBackToBack ? gamePlay_.GetPlayerSetting().AttackB2BTSpin3 : gamePlay_.GetPlayerSetting().AttackTSpin3);
 						}
 						break;
-					case 2:
+					case TetriminoType_T:
 						if (filledLine == 0)
 						{
 							tspinStyleAttack += gamePlay_.GetPlayerSetting().AttackTSpin0;
@@ -260,12 +260,12 @@ public partial class garlic
 			{
 				switch (iMinoType)
 				{
-					case 0:
-					case 1:
-					case 3:
-					case 4:
-					case 5:
-					case 6:
+					case TetriminoType_O:
+					case TetriminoType_I:
+					case TetriminoType_L:
+					case TetriminoType_J:
+					case TetriminoType_S:
+					case TetriminoType_Z:
 						if (filledLine == 0)
 						{
 							thisTSpinScore += gamePlay_.GetPlayerSetting().ScoreSpin0;
@@ -283,7 +283,7 @@ public partial class garlic
 							thisTSpinScore += (bBackToBack ? gamePlay_.GetPlayerSetting().ScoreB2BSpin3 : gamePlay_.GetPlayerSetting().ScoreSpin3);
 						}
 						break;
-					case 2:
+					case TetriminoType_T:
 						if (filledLine == 0)
 						{
 							thisTSpinScore += gamePlay_.GetPlayerSetting().ScoreTSpin0;
@@ -309,12 +309,12 @@ public partial class garlic
 			{
 				switch (iMinoType)
 				{
-					case 0:
-					case 1:
-					case 3:
-					case 4:
-					case 5:
-					case 6:
+					case TetriminoType_O:
+					case TetriminoType_I:
+					case TetriminoType_L:
+					case TetriminoType_J:
+					case TetriminoType_S:
+					case TetriminoType_Z:
 						if (filledLine == 0)
 						{
 							thisTSpinScore += gamePlay_.GetPlayerSetting().ScoreSpin0;
@@ -332,7 +332,7 @@ public partial class garlic
 							thisTSpinScore += (bBackToBack ? gamePlay_.GetPlayerSetting().ScoreB2BSpin3 : gamePlay_.GetPlayerSetting().ScoreSpin3);
 						}
 						break;
-					case 2:
+					case TetriminoType_T:
 						if (filledLine == 0)
 						{
 							thisTSpinScore += gamePlay_.GetPlayerSetting().ScoreTSpin0;
@@ -394,7 +394,7 @@ public partial class garlic
 
 		public int CreateNextPiece(int msec)
 		{
-			int nextType = -1;
+			int nextType = TetriminoType_None;
 			if (pieceWaitingTime_ > 0)
 			{
 				pieceWaitingTime_ -= msec;
@@ -412,7 +412,7 @@ public partial class garlic
 			curMaxPieceHeight_ = 0;
 			lastRotateLevel_ = 0;
 
-			curPiece_.face_ = 0;
+			curPiece_.face_ = FaceType_North;
 			curPiece_.type_ = GetTetriminoInBag(0);
 			curPiece_.SetPos(gamePlay_.GetPlayerSetting().GetPieceStartPositionX(curPiece_.type_), gamePlay_.GetPlayerSetting().GetPieceStartPositionY(curPiece_.type_));
 			curPiece_.id_++;
@@ -446,7 +446,7 @@ public partial class garlic
 			curMaxPieceHeight_ = 0;
 			lastRotateLevel_ = 0;
 
-			curPiece_.face_ = 0;
+			curPiece_.face_ = FaceType_North;
 			curPiece_.type_ = iMinoType;
 			curPiece_.SetPos(gamePlay_.GetPlayerSetting().GetPieceStartPositionX(curPiece_.type_), gamePlay_.GetPlayerSetting().GetPieceStartPositionY(curPiece_.type_));
 			curPiece_.id_++;
@@ -468,7 +468,7 @@ public partial class garlic
 
 		public void SkipPiece()
 		{
-			curPiece_.type_ = -1;
+			curPiece_.type_ = TetriminoType_None;
 		}
 	}
 }

@@ -62,13 +62,13 @@ public partial class garlic
 				}
 				for (int i = 0; i < bagSize; i++)
 				{
-					int el = -1;
+					int el = TetriminoType_None;
 					if (elements.Length > i)
 					{
 						el = elements[i];
 					}
 
-					if (-1 == el)
+					if (TetriminoType_None == el)
 					{ //can't find enough piece in bag
 						el = randomStream_.RandomInt(0, 6);
 					}

@@ -71,19 +71,19 @@ public partial class garlic
 			int color = GetGrid(x, y).mino_.color_;
 			if (bottom && (IsMinoColor(x, y - 1, color)))
 			{
-				sticky |= 1;
+				sticky |= StickyFlag_N;
 			}
 			if ((IsMinoColor(x + 1, y, color)))
 			{
-				sticky |= 4;
+				sticky |= StickyFlag_E;
 			}
 			if ((IsMinoColor(x - 1, y, color)))
 			{
-				sticky |= 2;
+				sticky |= StickyFlag_W;
 			}
 			if (top && (IsMinoColor(x, y + 1, color)))
 			{
-				sticky |= 8;
+				sticky |= StickyFlag_S;
 			}
 			GetGrid(x, y).mino_.sticky_ = sticky;
 		}
